@@ -1,0 +1,18 @@
+using UnityEngine;
+
+[System.Serializable]
+public class particlesDestroy : MonoBehaviour {
+
+	ParticleSystem thisParticleSystem;
+	
+	public	void	Start ()
+	{
+		thisParticleSystem = (ParticleSystem)GetComponent(typeof(ParticleSystem));
+      
+   		// Removed one particle lifetime after Start; looping effects are kept.
+   		if(!thisParticleSystem.loop)
+    		UnityEngine.Object.Destroy(gameObject, thisParticleSystem.startLifetime);
+	}
+	public	void	Main ()
+	{}
+}
