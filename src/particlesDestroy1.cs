@@ -11,7 +11,7 @@ public class particlesDestroy1 : MonoBehaviour {
       
    		// Removed one particle lifetime after Start; looping effects are kept.
    		if(!thisParticleSystem.loop)
-    		UnityEngine.Object.Destroy(gameObject, thisParticleSystem.startLifetime);
+    		Destroy(gameObject, thisParticleSystem.startLifetime);
 	}
 	
 	public	void	Main ()
